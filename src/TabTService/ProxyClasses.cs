@@ -1507,4 +1507,382 @@ namespace TabTService {
             }
         }
     }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class CredentialsType {
+        
+        private string accountField;
+        
+        private string passwordField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Account {
+            get {
+                return this.accountField;
+            }
+            set {
+                this.accountField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class MemberEntryType {
+        
+        private string positionField;
+        
+        private string uniqueIndexField;
+        
+        private string rankingIndexField;
+        
+        private string firstNameField;
+        
+        private string lastNameField;
+        
+        private string rankingField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string Position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=1)]
+        public string UniqueIndex {
+            get {
+                return this.uniqueIndexField;
+            }
+            set {
+                this.uniqueIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=2)]
+        public string RankingIndex {
+            get {
+                return this.rankingIndexField;
+            }
+            set {
+                this.rankingIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string Ranking {
+            get {
+                return this.rankingField;
+            }
+            set {
+                this.rankingField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class VenueEntryType {
+        
+        private string nameField;
+        
+        private string streetField;
+        
+        private string townField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Town {
+            get {
+                return this.townField;
+            }
+            set {
+                this.townField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class TournamentSerieEntryType {
+        
+        private string uniqueIndexField;
+        
+        private string nameField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string UniqueIndex {
+            get {
+                return this.uniqueIndexField;
+            }
+            set {
+                this.uniqueIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class ClubEntryType {
+        
+        private string uniqueIndexField;
+        
+        private string nameField;
+        
+        private string longNameField;
+        
+        private string categoryNameField;
+        
+        private string venueCountField;
+        
+        private VenueEntryType[] venueEntriesField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string UniqueIndex {
+            get {
+                return this.uniqueIndexField;
+            }
+            set {
+                this.uniqueIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string LongName {
+            get {
+                return this.longNameField;
+            }
+            set {
+                this.longNameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string CategoryName {
+            get {
+                return this.categoryNameField;
+            }
+            set {
+                this.categoryNameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=4)]
+        public string VenueCount {
+            get {
+                return this.venueCountField;
+            }
+            set {
+                this.venueCountField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute("VenueEntries", Order=5)]
+        public VenueEntryType[] VenueEntries {
+            get {
+                return this.venueEntriesField;
+            }
+            set {
+                this.venueEntriesField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class MatchSystemEntryType {
+        
+        private string uniqueIndexField;
+        
+        private string nameField;
+        
+        private string singleMatchCountField;
+        
+        private string doubleMatchCountField;
+        
+        private string setCountField;
+        
+        private string pointCountField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string UniqueIndex {
+            get {
+                return this.uniqueIndexField;
+            }
+            set {
+                this.uniqueIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=2)]
+        public string SingleMatchCount {
+            get {
+                return this.singleMatchCountField;
+            }
+            set {
+                this.singleMatchCountField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=3)]
+        public string DoubleMatchCount {
+            get {
+                return this.doubleMatchCountField;
+            }
+            set {
+                this.doubleMatchCountField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=4)]
+        public string SetCount {
+            get {
+                return this.setCountField;
+            }
+            set {
+                this.setCountField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=5)]
+        public string PointCount {
+            get {
+                return this.pointCountField;
+            }
+            set {
+                this.pointCountField = value;
+            }
+        }
+    }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.frenoy.net/TabTAPI")]
+    public partial class PlayerCategoryEntryType {
+        
+        private string uniqueIndexField;
+        
+        private string nameField;
+        
+        private string shortNameField;
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=0)]
+        public string UniqueIndex {
+            get {
+                return this.uniqueIndexField;
+            }
+            set {
+                this.uniqueIndexField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ShortName {
+            get {
+                return this.shortNameField;
+            }
+            set {
+                this.shortNameField = value;
+            }
+        }
+    }
 }
