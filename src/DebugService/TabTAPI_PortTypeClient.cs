@@ -218,12 +218,12 @@ namespace DebugService {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
                 // MaxBufferSize and MaxReceivedMessageSize must hold the same value while the
                 // binding uses buffered transfer, or WCF rejects the binding when the channel is
-                // built. Both are 2147483647 here, so change them together.
+                // built. Both are int.MaxValue here, so change them together.
                 result.MaxBufferSize = int.MaxValue;
                 // Lifts the XML reader limits on string length, array length and nesting depth to
                 // their maximums, so large responses are not cut off by quota errors.
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 // Cookies the server sets are kept and sent again on later calls made through this
                 // client.
                 result.AllowCookies = true;
